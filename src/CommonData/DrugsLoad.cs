@@ -128,7 +128,7 @@ namespace CommonData
 
 			// Only the first returned row is used; extra rows are ignored, and shown columns
 			// absent from the result are skipped.
-			if(da.RunProcXml(dbi.refreshquery,ref dt,fields))
+			if(da.RunProcXml(dbi.refreshquery,out dt,fields))
 			{
 				if(dt.Rows.Count>0)
 				{

@@ -475,7 +475,14 @@ namespace CommonData
         public bool MoveDirectory(string path1, string path2)
         {
             try
-            {                
+            {
+                path1 = Function.GetIns().CheckPath(path1, false);
+                path2 = Function.GetIns().CheckPath(path2, false);
+                if (!Directory.Exists(path1))
+                {
+                    return false;
+                }
+                Directory.Move(path1, path2);
                 return true;
             }
             catch (Exception)
@@ -493,6 +500,25 @@ namespace CommonData
         {
             try
             {
+                path1 = Function.GetIns().CheckPath(path1, true);
+                path2 = Function.GetIns().CheckPath(path2, true);
+                if (!Directory.Exists(path1))
+                {
+                    return false;
+                }
+                CreateDirectory(path2);
+                // Like CopyFile, an existing target file is not overwritten and fails the copy.
+                foreach (string file in Directory.GetFiles(path1))
+                {
+                    File.Copy(file, path2 + Path.GetFileName(file));
+                }
+                foreach (string directory in Directory.GetDirectories(path1))
+                {
+                    if (!CopyDirectory(directory, path2 + Path.GetFileName(directory)))
+                    {
+                        return false;
+                    }
+                }
                 return true;
             }
             catch (Exception)
