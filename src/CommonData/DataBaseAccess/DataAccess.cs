@@ -24,8 +24,10 @@ namespace DataBaseAccess
 
         private DbConnection CreateConnection()
         {
+            // The embedded file is attached for each call only (no pool), so no attachment outlives
+            // the caller; Firebird wants '/' in the path.
             if (type == DataBaseType.Firebird)
-                return new FbConnection("ServerType=1;User=SYSDBA;ClientLibrary=fbclient;Database=" + dataBase.Replace('\\', '/'));
+                return new FbConnection("ServerType=1;User=SYSDBA;ClientLibrary=fbclient;Pooling=false;Database=" + dataBase.Replace('\\', '/'));
             return new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataBase);
         }
 
