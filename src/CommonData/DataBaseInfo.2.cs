@@ -417,7 +417,7 @@ namespace CommonData
         {
             if (ElementList.Count > 0)
             {
-                curElement = ElementList[1] as ElementInfo;
+                curElement = ElementList[0] as ElementInfo;
                 return curElement;
             }
             else return null;
@@ -662,7 +662,7 @@ namespace CommonData
                             case "input":
                                 dil.GetOne(ei.datamaping).drugsInfoValue = dr[cdi.datamember].ToString();                                
                                  break;
-                             case "compoxinput":
+                             case "comboxinput":
                                 dil.GetOne(ei.datamaping).drugsInfoValue = dr[cdi.datamember].ToString();                             
                                  break;
                         }
