@@ -167,7 +167,7 @@ namespace CommonData
                 // compile loads a new assembly that stays loaded for the life of the process.
                 cp.GenerateInMemory = true;
                 cp.ReferencedAssemblies.Add("System.dll");
-                cp.ReferencedAssemblies.Add("System.XML.dll");
+                cp.ReferencedAssemblies.Add("System.Xml.dll");
                 cp.ReferencedAssemblies.Add("System.Web.Services.dll");
                 cp.ReferencedAssemblies.Add("System.Data.dll");
 
