@@ -1,5 +1,3 @@
-using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using DMS.Common.CommonData.CommonCode;
 using DMS.Common.CommonData.EMBS;
 using DMS.Common.CommonData.Repair;
@@ -9,14 +7,6 @@ namespace CommonData.Tests.DMS
 {
     public class LookupAndConditionTests
     {
-        static T BinaryRoundTrip<T>(T value)
-        {
-            var stream = new MemoryStream();
-            new BinaryFormatter().Serialize(stream, value);
-            stream.Position = 0;
-            return (T)new BinaryFormatter().Deserialize(stream);
-        }
-
         [Fact]
         public void MaritalList_LooksUpByIndexAndCode()
         {
@@ -32,19 +22,19 @@ namespace CommonData.Tests.DMS
         [Fact]
         public void QueryConditions_SurviveBinaryRoundTripWithDefaults()
         {
-            var booking = BinaryRoundTrip(new BookingOfReceiveQuery { LicenseNo = "A-1" });
+            var booking = TypedDataSetTests.BinaryRoundTrip(new BookingOfReceiveQuery { LicenseNo = "A-1" });
             Assert.Equal(-1, booking.Receiver);
             Assert.True(booking.BookLoading);
             Assert.Equal("A-1", booking.LicenseNo);
             Assert.Equal("", booking.ClientName);
 
-            var contact = BinaryRoundTrip(new ContactFind { RepairNo = "R9", bContacted = true });
+            var contact = TypedDataSetTests.BinaryRoundTrip(new ContactFind { RepairNo = "R9", bContacted = true });
             Assert.Equal("R9", contact.RepairNo);
             Assert.True(contact.bContacted);
             Assert.Null(contact.StartDeliverDate);
 
             var hour = new WorkHour { BookingOverTime = "  30 " };
-            Assert.Equal("30", BinaryRoundTrip(hour).BookingOverTime);
+            Assert.Equal("30", TypedDataSetTests.BinaryRoundTrip(hour).BookingOverTime);
         }
     }
 }

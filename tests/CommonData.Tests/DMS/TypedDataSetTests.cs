@@ -13,10 +13,10 @@ namespace CommonData.Tests.DMS
     {
         static readonly DateTime Day = new DateTime(2024, 5, 6, 8, 30, 0);
 
-        static T BinaryRoundTrip<T>(T ds) where T : DataSet
+        internal static T BinaryRoundTrip<T>(T value)
         {
             var stream = new MemoryStream();
-            new BinaryFormatter().Serialize(stream, ds);
+            new BinaryFormatter().Serialize(stream, value);
             stream.Position = 0;
             return (T)new BinaryFormatter().Deserialize(stream);
         }
