@@ -347,9 +347,9 @@ namespace CommonData
                 {
                     //如果是Item类型
                     if (dbi.bindtype.ToLower() == "item")
-                        strXmlPath = "//ACTION/ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
+                        strXmlPath = "ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
                     else
-                        strXmlPath = "//ACTION/NAMED[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
+                        strXmlPath = "NAMED[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
                     delNode = oldActionNode.SelectSingleNode(strXmlPath);
                 }
                 else
@@ -357,16 +357,15 @@ namespace CommonData
                     // Without '$' the key is a child element value; its name is taken by dropping
                     // the first three characters and the last one of the bind.
                     if (dbi.bindtype.ToLower() == "item")
-                        strXmlPath = "//ACTION/ITEM[./SUBITEM/" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "/text()='" + di.drugsInfoValue + "']";
+                        strXmlPath = "ITEM[./SUBITEM/" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "/text()='" + di.drugsInfoValue + "']";
                     else
-                        strXmlPath = "//ACTION/NAMED[./" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "/text()='" + di.drugsInfoValue + "']";
+                        strXmlPath = "NAMED[./" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "/text()='" + di.drugsInfoValue + "']";
                     delNode = oldActionNode.SelectSingleNode(strXmlPath);
                 }
 
                 if (delNode != null)
                 {
-                    // Only the first matching node is removed, and only when it is a direct child
-                    // of the chosen section.
+                    // Only the first matching node of the chosen section is removed.
                     oldActionNode.RemoveChild(delNode);
                 }
             }
@@ -597,13 +596,13 @@ namespace CommonData
                                 //详细解析例如 @ORDERCLASSNAME$ITEM.@LISTPROP和@ORDERCLASSNAME$@LISTPROP
                                 if (iPos > 0)
                                 {
-                                    strXmlPath = "//ACTION/ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
+                                    strXmlPath = "ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
                                 }
                                 else
                                 {
                                     // Without '$' the attribute name is taken by dropping the
                                     // first three characters and the last one of the bind.
-                                    strXmlPath = "//ACTION/ITEM[@" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "='" + di.drugsInfoValue + "']";
+                                    strXmlPath = "ITEM[@" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "='" + di.drugsInfoValue + "']";
                                 }
 
                                 delNode = oldActionNode.SelectSingleNode(strXmlPath);
@@ -681,11 +680,11 @@ namespace CommonData
                                 //详细解析例如 @ORDERCLASSNAME$ITEM.@LISTPROP和@ORDERCLASSNAME$@LISTPROP
                                 if (iPos > 0)
                                 {
-                                    strXmlPath = "//ACTION/ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
+                                    strXmlPath = "ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
                                 }
                                 else
                                 {
-                                    strXmlPath = "//ACTION/ITEM[@" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "='" + di.drugsInfoValue + "']";
+                                    strXmlPath = "ITEM[@" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "='" + di.drugsInfoValue + "']";
                                 }
 
                                 delNode = newAction.SelectSingleNode(strXmlPath);

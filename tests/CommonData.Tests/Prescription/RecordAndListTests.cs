@@ -152,6 +152,30 @@ namespace CommonData.Tests.Prescription
         }
 
         [Fact]
+        public void SaveOperation_WithRefreshReplacesOnlyTodaysMatchingItem()
+        {
+            DataBaseInfo dbi = Create();
+            Load(dbi, Item(Today, "qd", SubItem("A1", "Aspirin", "100", "mg")));
+            // Refresh keys are attributes of the item: here its Usage.
+            dbi.isneedrefresh = "true";
+            dbi.refreshvalue = "ACTIVE";
+            dbi.refreshQuerybind = "Usage";
+            string earlier = Item(EarlierDay, "qd", SubItem("Z9", "Old", "1", "mg"));
+            string todays = Item(Today, "qd", SubItem("Z8", "Old", "1", "mg")) + Item(Today, "tid", SubItem("C3", "Codeine", "30", "mg"));
+
+            XmlDocument many = Record(Action("MZ", EarlierDay, earlier) + Action("MZ", Today, todays));
+            DrugsSave.SaveOperation(dbi, many, "Dr Li", "U7", false, false);
+            XmlNodeList actions = many.SelectNodes("//ACTION");
+            Assert.Equal("Z9", Codes(actions[0]));
+            Assert.Equal("C3 A1", Codes(actions[1]));
+
+            XmlDocument one = Record(Action("ZY", EarlierDay, earlier) + Action("MZ", Today, todays));
+            DrugsSave.SaveOperation(dbi, one, "Dr Li", "U7", false, false);
+            Assert.Equal("Z9", Codes(one.SelectSingleNode("//ACTION[@RecipeType='ZY']")));
+            Assert.Equal("C3 A1", Codes(one.SelectSingleNode("//ACTION[@RecipeType='MZ']")));
+        }
+
+        [Fact]
         public void RebuildOperation_PutsRowsIntoASectionPerDayWithGroupsSharingAnItem()
         {
             DataBaseInfo dbi = Create();
@@ -185,6 +209,14 @@ namespace CommonData.Tests.Prescription
             Assert.Equal("C3", Codes(doc.SelectSingleNode("//ACTION")));
             DrugsSave.DelOperation(dbi, doc, Drug(Entry("Code", "X0")));
             Assert.Equal("C3", Codes(doc.SelectSingleNode("//ACTION")));
+
+            // With several sections only today's is searched; an earlier one keeps the same code.
+            doc = Record(Action("MZ", EarlierDay, Item(EarlierDay, "qd", SubItem("A1", "Aspirin", "100", "mg")))
+                + Action("MZ", Today, Item(Today, "qd", SubItem("A1", "Aspirin", "100", "mg")) + Item(Today, "qd", SubItem("R8", "Ranitidine", "150", "mg"))));
+            DrugsSave.DelOperation(dbi, doc, Drug(Entry("Code", "A1")));
+            XmlNodeList actions = doc.SelectNodes("//ACTION");
+            Assert.Equal("A1", Codes(actions[0]));
+            Assert.Equal("R8", Codes(actions[1]));
         }
 
         [Fact]
