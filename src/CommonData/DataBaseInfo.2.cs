@@ -729,12 +729,12 @@ namespace CommonData
                 else
                     da = new DataAccess(System.Windows.Forms.Application.StartupPath + "\\" + connectionString, type);
                 // "ZDK" is looked up through the web service by the "code" value, which must be in
-                // tempForm. A returned table with no rows throws on Rows[0].
+                // tempForm.
                 if (dbi.name == "ZDK")
                 {
                     DataSet ds = new DataSet();                    
                     da.RunWebServiceQuick(out ds, tempForm["code"].ToString());
-                    if (ds.Tables.Count > 0)
+                    if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         dt = ds.Tables[0];
                         DataRow drTemp = dt.Rows[0];

@@ -133,11 +133,12 @@ namespace CommonData
         {
             // Compiled proxies are cached in the shared instance's parameters under
             // "namespace.classname.targetObj" and ".target", so each service class is compiled
-            // only once per process, even after the address changes.
+            // only once per process; a cached proxy is pointed at the current address.
             if (GetIns().wsp.Contains(@namespace + "." + classname + ".targetObj"))
             {
                 target = (Type)GetIns().wsp.GetObject(@namespace + "." + classname + ".target");
                 targetObj = GetIns().wsp.GetObject(@namespace + "." + classname + ".targetObj");
+                ((System.Web.Services.Protocols.WebClientProtocol)targetObj).Url = GetIns().webServiceUrl.TrimEnd('/') + "/" + path.TrimStart('/');
             }
             else
             {
@@ -218,8 +219,8 @@ namespace CommonData
             }
             catch (Exception)
             {
-                // On the first failure the address is switched and the proxy rebuilt before
-                // calling again with retry set to 1.
+                // On the first failure the address is switched and the cached proxy pointed at
+                // it before calling again with retry set to 1.
                 changeWebservice();
                 InitWebservice(path, @namespace, classname, 0);
                 return InvokeWebservice(methodname, 1, args);

@@ -55,6 +55,10 @@ namespace CommonData.Tests.Prescription
                 zdk.AddComDrugIntoView(Drug(Entry("ExecuteTime", Today), Entry("Code", "Z200")), false, "", false, zdk, false);
                 Assert.Equal("Ibuprofen", Cell(zdk, 0, "Name"));
                 Assert.Equal("mg", Cell(zdk, 0, "Unit"));
+                // A code the dictionary does not know is listed without its values.
+                zdk.AddComDrugIntoView(Drug(Entry("ExecuteTime", Today), Entry("Code", "X999")), false, "", false, zdk, false);
+                Assert.Equal("X999", Cell(zdk, 1, "Code"));
+                Assert.Equal("", Cell(zdk, 1, "Name"));
             }
         }
 
@@ -64,7 +68,17 @@ namespace CommonData.Tests.Prescription
             NewProgram();
             using (new ZdkStandIn("WebServices2"))
             {
-                var manager = new WebServiceManager("ZDKService.asmx", "DataBaseAccess", "ZDKService");
+                WebServiceManager manager;
+                using (new ZdkStandIn("WebServices"))
+                {
+                    manager = new WebServiceManager("ZDKService.asmx", "DataBaseAccess", "ZDKService");
+                    Assert.Equal("Amoxicillin", ((DataSet)manager.InvokeWebservice("QuickQuery", "Z100")).Tables[0].Rows[0]["NAME"]);
+                }
+                // The first address has stopped: the next call is answered by the second.
+                Assert.Equal("Ibuprofen", ((DataSet)manager.InvokeWebservice("QuickQuery", "Z200")).Tables[0].Rows[0]["NAME"]);
+
+                NewProgram();
+                manager = new WebServiceManager("ZDKService.asmx", "DataBaseAccess", "ZDKService");
                 var found = (DataSet)manager.InvokeWebservice("QuickQuery", "Z100");
                 Assert.Equal("Amoxicillin", found.Tables[0].Rows[0]["NAME"]);
                 Assert.Empty(((DataSet)manager.InvokeWebservice("QuickQuery", "NONE")).Tables[0].Rows);
