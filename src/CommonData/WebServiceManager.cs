@@ -134,16 +134,17 @@ namespace CommonData
             // Compiled proxies are cached in the shared instance's parameters under
             // "namespace.classname.targetObj" and ".target", so each service class is compiled
             // only once per process; a cached proxy is pointed at the current address.
+            string serviceUrl = GetIns().webServiceUrl.TrimEnd('/') + "/" + path.TrimStart('/');
             if (GetIns().wsp.Contains(@namespace + "." + classname + ".targetObj"))
             {
                 target = (Type)GetIns().wsp.GetObject(@namespace + "." + classname + ".target");
                 targetObj = GetIns().wsp.GetObject(@namespace + "." + classname + ".targetObj");
-                ((System.Web.Services.Protocols.WebClientProtocol)targetObj).Url = GetIns().webServiceUrl.TrimEnd('/') + "/" + path.TrimStart('/');
+                ((System.Web.Services.Protocols.WebClientProtocol)targetObj).Url = serviceUrl;
             }
             else
             {
                 // 指定WebService服务的URL
-                string url = GetIns().webServiceUrl.TrimEnd('/') + "/" + path.TrimStart('/') + "?WSDL";
+                string url = serviceUrl + "?WSDL";
                 // 获取WSDL
                 WebClient wc = new WebClient();
                 Stream stream = wc.OpenRead(url);
