@@ -51,11 +51,12 @@ namespace CommonData
                     XmlNode actionNode = null;
                     foreach (XmlNode node in oldActionNodeList)
                     {
-                        // GenTime must parse as a date; an empty value left by a row with an empty
-                        // ExecuteTime makes this conversion throw.
-                        DateTime dt1 = Convert.ToDateTime(node.Attributes["GenTime"].Value);
+                        // An empty GenTime, left by a row with an empty ExecuteTime, takes only rows
+                        // with an empty ExecuteTime; other sections match by date.
+                        string genTime = node.Attributes["GenTime"].Value;
+                        string executeTime = dr["ExecuteTime"].ToString();
 
-                        if (dt1.Date == Convert.ToDateTime(dr["ExecuteTime"].ToString()).Date)
+                        if (genTime == "" || executeTime == "" ? genTime == executeTime : Convert.ToDateTime(genTime).Date == Convert.ToDateTime(executeTime).Date)
                         {
                             actionNode = node;
                             break;
@@ -72,10 +73,9 @@ namespace CommonData
                         XmlNode newAction = frag.FirstChild;
                         int id = AccessID++;
                         newAction.Attributes["AccessID"].Value = id.ToString();
-                        // New sections are tagged with dbi.name, while the lookup above filters by
-                        // dbi.actiontype, so later rows of the same day only join this section
-                        // when the two names are equal.
-                        newAction.Attributes["RecipeType"].Value = dbi.name;
+                        // New sections are tagged with dbi.actiontype, the type the lookup above
+                        // and the removal at the start filter by.
+                        newAction.Attributes["RecipeType"].Value = dbi.actiontype;
                         // An empty ExecuteTime leaves GenTime and SignTime empty instead of
                         // throwing.
                         newAction.Attributes["GenTime"].Value = dr["ExecuteTime"].ToString() == "" ? "" : Convert.ToDateTime(dr["ExecuteTime"].ToString()).ToString();
@@ -347,9 +347,9 @@ namespace CommonData
                 {
                     //如果是Item类型
                     if (dbi.bindtype.ToLower() == "item")
-                        strXmlPath = "ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
+                        strXmlPath = "ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "=" + XPathLiteral(di.drugsInfoValue) + "]";
                     else
-                        strXmlPath = "NAMED[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
+                        strXmlPath = "NAMED[@" + di.xmlbind.Substring(2, iPos - 2) + "=" + XPathLiteral(di.drugsInfoValue) + "]";
                     delNode = oldActionNode.SelectSingleNode(strXmlPath);
                 }
                 else
@@ -357,9 +357,9 @@ namespace CommonData
                     // Without '$' the key is a child element value; its name is taken by dropping
                     // the first three characters and the last one of the bind.
                     if (dbi.bindtype.ToLower() == "item")
-                        strXmlPath = "ITEM[./SUBITEM/" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "/text()='" + di.drugsInfoValue + "']";
+                        strXmlPath = "ITEM[./SUBITEM/" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "/text()=" + XPathLiteral(di.drugsInfoValue) + "]";
                     else
-                        strXmlPath = "NAMED[./" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "/text()='" + di.drugsInfoValue + "']";
+                        strXmlPath = "NAMED[./" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "/text()=" + XPathLiteral(di.drugsInfoValue) + "]";
                     delNode = oldActionNode.SelectSingleNode(strXmlPath);
                 }
 
@@ -369,6 +369,19 @@ namespace CommonData
                     oldActionNode.RemoveChild(delNode);
                 }
             }
+        }
+
+        /// <summary>
+        /// The value as an XPath string literal: in single quotes, in double quotes when it holds a
+        /// single quote, or joined by concat() when it holds both.
+        /// </summary>
+        private static string XPathLiteral(string value)
+        {
+            if (value.IndexOf('\'') < 0)
+                return "'" + value + "'";
+            if (value.IndexOf('"') < 0)
+                return "\"" + value + "\"";
+            return "concat('" + value.Replace("'", "',\"'\",'") + "')";
         }
 
         //传入的action不存在 需要生成
@@ -596,13 +609,13 @@ namespace CommonData
                                 //详细解析例如 @ORDERCLASSNAME$ITEM.@LISTPROP和@ORDERCLASSNAME$@LISTPROP
                                 if (iPos > 0)
                                 {
-                                    strXmlPath = "ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
+                                    strXmlPath = (dbi.bindtype.ToLower() == "item" ? "ITEM" : "NAMED") + "[@" + di.xmlbind.Substring(2, iPos - 2) + "=" + XPathLiteral(di.drugsInfoValue) + "]";
                                 }
                                 else
                                 {
                                     // Without '$' the attribute name is taken by dropping the
                                     // first three characters and the last one of the bind.
-                                    strXmlPath = "ITEM[@" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "='" + di.drugsInfoValue + "']";
+                                    strXmlPath = (dbi.bindtype.ToLower() == "item" ? "ITEM" : "NAMED") + "[@" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "=" + XPathLiteral(di.drugsInfoValue) + "]";
                                 }
 
                                 delNode = oldActionNode.SelectSingleNode(strXmlPath);
@@ -680,11 +693,11 @@ namespace CommonData
                                 //详细解析例如 @ORDERCLASSNAME$ITEM.@LISTPROP和@ORDERCLASSNAME$@LISTPROP
                                 if (iPos > 0)
                                 {
-                                    strXmlPath = "ITEM[@" + di.xmlbind.Substring(2, iPos - 2) + "='" + di.drugsInfoValue + "']";
+                                    strXmlPath = (dbi.bindtype.ToLower() == "item" ? "ITEM" : "NAMED") + "[@" + di.xmlbind.Substring(2, iPos - 2) + "=" + XPathLiteral(di.drugsInfoValue) + "]";
                                 }
                                 else
                                 {
-                                    strXmlPath = "ITEM[@" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "='" + di.drugsInfoValue + "']";
+                                    strXmlPath = (dbi.bindtype.ToLower() == "item" ? "ITEM" : "NAMED") + "[@" + di.xmlbind.Substring(3, di.xmlbind.Length - 4) + "=" + XPathLiteral(di.drugsInfoValue) + "]";
                                 }
 
                                 delNode = newAction.SelectSingleNode(strXmlPath);
@@ -834,8 +847,9 @@ namespace CommonData
         private static void BuildGroupDrug(XmlDocumentFragment frag, DrugsInfoList dil, string bindtype, XmlNode actionNode, ref string groupID)
         {
             // Adjacent entries with the same GroupID share one item: the first builds it, the rest
-            // add sub-items to the section's last child.
-            if (dil.GroupID != groupID)
+            // add sub-items to the section's last child. In NAMED mode every entry starts its own
+            // node, because a NAMED node keeps only one set of sub-item values.
+            if (dil.GroupID != groupID || bindtype.ToLower() == "named")
             {
                 BuildDrug(frag, dil, bindtype, actionNode, true);
                 groupID = dil.GroupID;

@@ -35,7 +35,7 @@ namespace CommonData.Tests.Prescription
         static string Codes(XmlNode action)
         {
             string codes = "";
-            foreach (XmlNode code in action.SelectNodes("ITEM/SUBITEM/Code"))
+            foreach (XmlNode code in action.SelectNodes("ITEM/SUBITEM/Code | NAMED/Code"))
                 codes += code.InnerText + " ";
             return codes.Trim();
         }
@@ -107,6 +107,14 @@ namespace CommonData.Tests.Prescription
             Assert.Equal(2, actions.Count);
             Assert.Equal("Z9", Codes(actions[0]));
             Assert.Equal("A1", Codes(actions[1]));
+
+            // With NAMED nodes every member of a group keeps a node of its own.
+            dbi = Create();
+            Load(dbi, Item(Today, "tid", SubItem("B2", "Benzylpenicillin", "2", "ml"), SubItem("C3", "Codeine", "30", "mg")));
+            dbi.bindtype = "named";
+            XmlDocument named = Record("");
+            DrugsSave.SaveOperation(dbi, named, "Dr Li", "U7", false, false);
+            Assert.Equal("B2 C3", Codes(named.SelectSingleNode("//ACTION")));
         }
 
         [Fact]
@@ -173,6 +181,13 @@ namespace CommonData.Tests.Prescription
             DrugsSave.SaveOperation(dbi, one, "Dr Li", "U7", false, false);
             Assert.Equal("Z9", Codes(one.SelectSingleNode("//ACTION[@RecipeType='ZY']")));
             Assert.Equal("C3 A1", Codes(one.SelectSingleNode("//ACTION[@RecipeType='MZ']")));
+
+            // NAMED nodes are refreshed the same way.
+            dbi.bindtype = "named";
+            XmlDocument named = Record(Action("MZ", Today, "<NAMED ExecuteTime=\"" + Today + "\" Usage=\"qd\"><Code>Z8</Code></NAMED>"
+                + "<NAMED ExecuteTime=\"" + Today + "\" Usage=\"tid\"><Code>C3</Code></NAMED>"));
+            DrugsSave.SaveOperation(dbi, named, "Dr Li", "U7", false, false);
+            Assert.Equal("C3 A1", Codes(named.SelectSingleNode("//ACTION")));
         }
 
         [Fact]
@@ -197,6 +212,26 @@ namespace CommonData.Tests.Prescription
             Assert.Equal("B2 C3", Codes(actions[1]));
             Assert.Equal("U7", actions[1].SelectSingleNode("SIGNATURE/SIGNER/SignerUMID").InnerText);
             Assert.NotNull(doc.SelectSingleNode("//ACTION[@RecipeType='ZY']"));
+
+            // Rows without an execution time share an undated section; the rows after them still find theirs.
+            table.Rows.Clear();
+            table.Rows.Add("", "0", "B2", "Benzylpenicillin", "2", "ml", "bid");
+            table.Rows.Add(Today, "0", "A1", "Aspirin", "100", "mg", "qd");
+            table.Rows.Add("", "0", "C3", "Codeine", "30", "mg", "bid");
+            DrugsSave.RebuildOperation(dbi, doc, table, "Dr Li", "U7");
+            actions = doc.SelectNodes("//ACTION[@RecipeType='MZ']");
+            Assert.Equal("B2 C3|A1", Codes(actions[0]) + "|" + Codes(actions[1]));
+
+            // A name other than the action type: a group still shares one item, and a second rebuild replaces the first.
+            dbi.name = "MZ2";
+            table.Rows.Clear();
+            table.Rows.Add(EarlierDay, "7", "B2", "Benzylpenicillin", "2", "ml", "bid");
+            table.Rows.Add(EarlierDay, "7", "C3", "Codeine", "30", "mg", "bid");
+            DrugsSave.RebuildOperation(dbi, doc, table, "Dr Li", "U7");
+            DrugsSave.RebuildOperation(dbi, doc, table, "Dr Li", "U7");
+            Assert.Equal(2, doc.SelectNodes("//ACTION").Count);
+            group = Assert.Single(doc.SelectNodes("//ACTION[@RecipeType='MZ']/ITEM").Cast<XmlNode>());
+            Assert.Equal(2, group.SelectNodes("SUBITEM").Count);
         }
 
         [Fact]
