@@ -13,7 +13,7 @@ namespace CommonData
     /// <summary>
     /// Builds SOAP client proxies at run time from a service's WSDL and calls their methods by
     /// name, switching between the "WebServices" and "WebServices2" addresses when building or
-    /// calling fails.
+    /// calling fails, unless the service may already have run the call.
     /// </summary>
     public class WebServiceManager
     {
@@ -103,10 +103,10 @@ namespace CommonData
         {
             try
             {
-                // A success here marks only this instance online, while failure after all retries
-                // marks the shared instance offline.
+                // A success marks this instance and the shared one online, while failure after all
+                // retries marks the shared instance offline.
                 InitWebservice(path, @namespace, classname);
-                WebServiceStatus = NetStatus.Online;
+                WebServiceStatus = GetIns().WebServiceStatus = NetStatus.Online;
             }
             catch (Exception ex)
             {
@@ -218,8 +218,10 @@ namespace CommonData
                 MethodInfo mi = target.GetMethod(methodname);
                 return mi.Invoke(targetObj, args);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                if (MayHaveRun(e))
+                    throw;
                 // On the first failure the address is switched and the cached proxy pointed at
                 // it before calling again with retry set to 1.
                 changeWebservice();
@@ -238,6 +240,8 @@ namespace CommonData
             {
                 // With the first call included, a method is tried at most four times (retry 1, 2,
                 // 3) before the shared status goes offline and the error is rethrown.
+                if (MayHaveRun(e))
+                    throw;
                 if (retry > 2)
                 {
                     GetIns().WebServiceStatus = NetStatus.Offline;
@@ -247,6 +251,15 @@ namespace CommonData
                 InitWebservice(path, @namespace, classname, 0);
                 return InvokeWebservice(methodname, retry + 1, args);
             }
+        }
+        /// <summary>
+        /// A fault that the service answered with, or a time-out after the request went out, may
+        /// follow work the service did, so such a call is not repeated at any address.
+        /// </summary>
+        static bool MayHaveRun(Exception e)
+        {
+            WebException web = e.InnerException as WebException;
+            return e.InnerException is System.Web.Services.Protocols.SoapException || (web != null && web.Status == WebExceptionStatus.Timeout);
         }
         #endregion
         /// <summary>

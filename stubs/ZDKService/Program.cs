@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Security;
 using System.Text;
 using System.Web.Services;
 using System.Web.Services.Description;
@@ -31,7 +32,11 @@ namespace ZDKService
                 }
                 catch (Exception ex)
                 {
+                    // As a SOAP service answers a failed call: status 500 with a Fault that names the error.
                     context.Response.StatusCode = 500;
+                    byte[] fault = Encoding.UTF8.GetBytes("<soap:Envelope xmlns:soap=\"" + Soap + "\"><soap:Body><soap:Fault><faultcode>soap:Server</faultcode><faultstring>"
+                        + SecurityElement.Escape(ex.GetBaseException().Message) + "</faultstring><detail /></soap:Fault></soap:Body></soap:Envelope>");
+                    context.Response.OutputStream.Write(fault, 0, fault.Length);
                     Console.Error.WriteLine(ex);
                 }
                 context.Response.Close();

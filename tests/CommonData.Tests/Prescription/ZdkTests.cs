@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using Xunit;
 using static CommonData.Tests.Prescription.PrescriptionSetup;
@@ -84,6 +85,21 @@ namespace CommonData.Tests.Prescription
                 Assert.Empty(((DataSet)manager.InvokeWebservice("QuickQuery", "NONE")).Tables[0].Rows);
                 Assert.Equal(ConfigurationManager.AppSettings["WebServices2"], WebServiceManager.GetIns().webServiceUrl);
                 Assert.Equal(WebServiceManager.NetStatus.Online, manager.WebServiceStatus);
+
+                // A fault that the service answers with reaches the caller: the call is not repeated at the other address.
+                string drugs = Path.Combine(Application.StartupPath, "ZDKDrugs.xml");
+                File.Move(drugs, drugs + ".away");
+                try
+                {
+                    Exception fault = Assert.ThrowsAny<Exception>(() => manager.InvokeWebservice("QuickQuery", "Z100"));
+                    Assert.IsType<SoapException>(fault.InnerException);
+                }
+                finally
+                {
+                    File.Move(drugs + ".away", drugs);
+                }
+                Assert.Equal(ConfigurationManager.AppSettings["WebServices2"], WebServiceManager.GetIns().webServiceUrl);
+                Assert.Equal(WebServiceManager.NetStatus.Online, WebServiceManager.GetIns().WebServiceStatus);
             }
 
             NewProgram();
