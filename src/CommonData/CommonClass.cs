@@ -19,11 +19,10 @@ namespace CommonData
 		/// <param name="type">true为可以输入小数点  false不能输入小数点</param>
 		public static bool IsNumeric(string str, bool type) 
 		{
-			// A leading dot is rejected here, but further dots are not, so "1.2.3" passes when
-			// dots are allowed.
-			if (str == null || str.Length == 0 || str.StartsWith(".")) return false; 
+			// A leading dot, a second dot and control characters are rejected.
+			if (str == null || str.Length == 0 || str.StartsWith(".") || str.IndexOf('.') != str.LastIndexOf('.')) return false; 
 			foreach (char c in str)
-				if (!IsNumeric(c, type))
+				if (!IsNumeric(c, type) || char.IsControl(c))
 					return false;
 			return true; 
 		} 
@@ -53,7 +52,7 @@ namespace CommonData
 
 
 	/// <summary>
-	/// Orders DrugsInfo by location; never returns 0, so equal locations get no stable order.
+	/// Orders DrugsInfo by location; equal locations compare as 0.
 	/// </summary>
 	public class ComparerClass : IComparer
 	{
@@ -70,6 +69,8 @@ namespace CommonData
 			DrugsInfo y1 = y as DrugsInfo;
 			if(x1.location<y1.location)
 				return -1;
+			else if(x1.location==y1.location)
+				return 0;
 			else
 				return 1;
 		}
@@ -92,6 +93,8 @@ namespace CommonData
 			DrugsInfoList dily = (y as ListViewItem).Tag as DrugsInfoList;
 			if(dilx.GroupID.CompareTo(dily.GroupID)>0)
 				return 1;
+			else if(dilx.GroupID==dily.GroupID)
+				return 0;
 			else
 				return -1;
 		}

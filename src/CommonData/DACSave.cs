@@ -132,7 +132,7 @@ namespace CommonData
 				// The message shows the last attribute list processed, and the rethrow stops the
 				// whole save.
 				MessageBox.Show(ex.Message+"\n"+str);
-				throw new Exception();
+				throw;
 			}
 		}
 

@@ -50,12 +50,13 @@ namespace CommonData
 			{
 				return base.Value;
 			}
-			// Raising ValueChanged here as well means setting the current value again still
-			// notifies listeners.
+			// Setting the current value again, which the base control ignores, still notifies
+			// listeners; a new value notifies them once, through the base control.
 			set
 			{
+				bool unchanged = value == base.Value;
 				base.Value = value;
-				if(value == base.Value)
+				if(unchanged)
 					this.OnValueChanged(new EventArgs());
 			}
 		}

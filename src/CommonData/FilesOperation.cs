@@ -125,13 +125,15 @@ namespace CommonData
                 {
                     File.Delete(path + name);
                 }
-                FileStream fs = File.Create(path + name);
-                Byte[] Info = new UTF8Encoding(true).GetBytes(content);
-                // Content is converted from UTF-8 to the system ANSI code page before writing, so
-                // characters outside that code page are lost.
-                Info = System.Text.Encoding.Convert(Encoding.UTF8, Encoding.Default, Info);
-                fs.Write(Info, 0, Info.Length);
-                fs.Close();
+                using (FileStream fs = File.Create(path + name))
+                {
+                    Byte[] Info = new UTF8Encoding(true).GetBytes(content);
+                    // Content is converted from UTF-8 to the system ANSI code page before writing, so
+                    // characters outside that code page are lost.
+                    Info = System.Text.Encoding.Convert(Encoding.UTF8, Encoding.Default, Info);
+                    fs.Write(Info, 0, Info.Length);
+                    fs.Close();
+                }
                 return true;
             }
             catch (Exception)
@@ -152,17 +154,16 @@ namespace CommonData
             {
                 path = Function.GetIns().CheckPath(path, true);
                 CreateDirectory(path);
-                // The one-argument overload treats its argument as a directory and lists files
-                // beneath it; passed a file path, it fails inside and returns false, which is
-                // ignored.
-                SetFilesAttributesToArchive(path + name);
-                FileStream fs = File.Open(path + name, FileMode.Append);
-                Byte[] Info = new UTF8Encoding(true).GetBytes(content);
-                // Log and text appends are written in the ANSI code page, so ReadFile, which
-                // decodes UTF-8, misreads non-ASCII text from them.
-                Info = System.Text.Encoding.Convert(Encoding.UTF8, Encoding.Default, Info);
-                fs.Write(Info, 0, Info.Length);
-                fs.Close();
+                // Clears a read-only flag on an existing file; false for a new file is ignored.
+                SetFilesAttributesToArchive(path, name);
+                using (FileStream fs = File.Open(path + name, FileMode.Append))
+                {
+                    Byte[] Info = new UTF8Encoding(true).GetBytes(content);
+                    // Log and text appends are written in the ANSI code page, as ReadFile decodes.
+                    Info = System.Text.Encoding.Convert(Encoding.UTF8, Encoding.Default, Info);
+                    fs.Write(Info, 0, Info.Length);
+                    fs.Close();
+                }
                 return true;
             }
             catch (Exception)
@@ -185,10 +186,12 @@ namespace CommonData
             {
                 path = Function.GetIns().CheckPath(path, true);
                 CreateDirectory(path);
-                SetFilesAttributesToArchive(path + name);
-                FileStream fs = File.Open(path + name, fm);
-                fs.Write(info, 0, info.Length);
-                fs.Close();
+                SetFilesAttributesToArchive(path, name);
+                using (FileStream fs = File.Open(path + name, fm))
+                {
+                    fs.Write(info, 0, info.Length);
+                    fs.Close();
+                }
                 return true;
             }
             catch (Exception)
@@ -211,13 +214,15 @@ namespace CommonData
             {
                 path = Function.GetIns().CheckPath(path, true);
                 CreateDirectory(path);
-                SetFilesAttributesToArchive(path + name);
-                FileStream fs = File.Open(path + name, fm);
-                Byte[] Info = new UTF8Encoding(true).GetBytes(content);
-                // Unlike the other string overload, this writes raw UTF-8 without converting to
-                // the ANSI code page.
-                fs.Write(Info, 0, Info.Length);
-                fs.Close();
+                SetFilesAttributesToArchive(path, name);
+                using (FileStream fs = File.Open(path + name, fm))
+                {
+                    Byte[] Info = new UTF8Encoding(true).GetBytes(content);
+                    // Unlike the other string overload, this writes raw UTF-8 without converting to
+                    // the ANSI code page.
+                    fs.Write(Info, 0, Info.Length);
+                    fs.Close();
+                }
                 return true;
             }
             catch (Exception)
@@ -267,9 +272,7 @@ namespace CommonData
                 {
                     return false;
                 }
-                // The target is targetPath plus the full source path, so this only works when
-                // fileName is a bare name relative to the current directory.
-                File.Move(fileName, targetPath + fileName);
+                File.Move(fileName, targetPath + Path.GetFileName(fileName));
                 return true;
             }
             catch (Exception)
@@ -638,8 +641,8 @@ namespace CommonData
                 {
                     return "";
                 }
-                // Decoded as UTF-8 regardless of how the file was written.
-                return Encoding.UTF8.GetString(File.ReadAllBytes(path));
+                // Decoded in the ANSI code page that CreateFile and SaveFile write in.
+                return Encoding.Default.GetString(File.ReadAllBytes(path));
             }
             catch (Exception)
             {

@@ -32,6 +32,8 @@ namespace CommonData
                 // Backslashes are stored as "|" and restored on read, so a value that really
                 // contains "|" comes back with a backslash in its place.
                 easier.SetValue(key, val.Replace("\\", "|"));
+                easier.Close();
+                sottware.Close();
             }
             catch (Exception ex)
             {
@@ -49,8 +51,10 @@ namespace CommonData
             try
             {
                 RegistryKey local = Registry.LocalMachine;
-                RegistryKey sottware = local.OpenSubKey("SOFTWARE", true);
-                RegistryKey easier = sottware.OpenSubKey("Easier", true);
+                // Opened for reading only, which needs no administrative rights.
+                RegistryKey sottware = local.OpenSubKey("SOFTWARE");
+                RegistryKey easier = sottware.OpenSubKey("Easier");
+                sottware.Close();
                 if (easier == null) return "";
                 try
                 {
@@ -59,6 +63,7 @@ namespace CommonData
                     val = easier.GetValue(key).ToString().Replace("|", "\\");
                 }
                 catch (Exception) { return ""; }
+                finally { easier.Close(); }
             }
             catch (Exception ex)
             {

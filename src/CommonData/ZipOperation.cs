@@ -189,22 +189,23 @@ namespace CommonData
 						string fullPathToTargetFile = ResolveEntryPath(extractDirectory, Path.Combine(pathToDirectory, directoryName));   
 						Directory.CreateDirectory(directoryPathToCreate);   
 
-						FileStream streamWriter = new FileStream(fullPathToTargetFile, FileMode.Create, FileAccess.Write, FileShare.Write);   
+						using (FileStream streamWriter = new FileStream(fullPathToTargetFile, FileMode.Create, FileAccess.Write, FileShare.Write))
+						{
+							// The new stream is empty, so this is a one-byte buffer; data is copied a
+							// byte at a time.
+							byte[] data = new byte[streamWriter.Length+1];   
 
-						// The new stream is empty, so this is a one-byte buffer; data is copied a
-						// byte at a time.
-						byte[] data = new byte[streamWriter.Length+1];   
+							int size = 0; 
 
-						int size = 0; 
+							// Read returns 0 at the end of the current entry, ending the copy for this
+							// file only.
+							while (((size = s.Read(data, 0, data.Length)) > 0))   
+							{  
+								streamWriter.Write(data, 0, size); 
+							}
 
-						// Read returns 0 at the end of the current entry, ending the copy for this
-						// file only.
-						while (((size = s.Read(data, 0, data.Length)) > 0))   
-						{  
-							streamWriter.Write(data, 0, size); 
+							streamWriter.Close();   
 						}
-
-						streamWriter.Close();   
 					} 
 					else 
 					{
