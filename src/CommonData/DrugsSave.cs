@@ -319,7 +319,8 @@ namespace CommonData
             {
                 foreach (XmlNode node in oldActionNodeList)
                 {
-                    DateTime dt1 = Convert.ToDateTime(node.Attributes["GenTime"].Value);
+                    // An empty GenTime, as RebuildOperation leaves for undated rows, is never today.
+                    DateTime dt1 = node.Attributes["GenTime"].Value == "" ? DateTime.MinValue : Convert.ToDateTime(node.Attributes["GenTime"].Value);
 
                     if (dt1.Date == DateTime.Now.Date)
                     {
@@ -569,7 +570,7 @@ namespace CommonData
             XmlDocumentFragment frag = rootNode.OwnerDocument.CreateDocumentFragment();
             XmlNode newAction = null;
 
-            DateTime actiondate = Convert.ToDateTime(oldActionNode.Attributes["GenTime"].Value);
+            DateTime actiondate = oldActionNode.Attributes["GenTime"].Value == "" ? DateTime.MinValue : Convert.ToDateTime(oldActionNode.Attributes["GenTime"].Value);
 
             if (actiondate.Date != DateTime.Now.Date)
             {
@@ -661,7 +662,7 @@ namespace CommonData
 
             foreach (XmlNode node in actionNodeList)
             {
-                DateTime dt = Convert.ToDateTime(node.Attributes["GenTime"].Value);
+                DateTime dt = node.Attributes["GenTime"].Value == "" ? DateTime.MinValue : Convert.ToDateTime(node.Attributes["GenTime"].Value);
 
                 if (dt.Date == DateTime.Now.Date)
                 {

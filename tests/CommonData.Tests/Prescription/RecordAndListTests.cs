@@ -133,6 +133,16 @@ namespace CommonData.Tests.Prescription
             XmlDocument withoutToday = Record(Action("MZ", EarlierDay, old) + Action("MZ", EarlierDay, old));
             DrugsSave.SaveOperation(dbi, withoutToday, "Dr Li", "U7", false, false);
             Assert.Equal("A1", Codes(withoutToday.SelectNodes("//ACTION")[2]));
+
+            // An undated section, which a rebuild makes for a row without an execution time, is not today's.
+            XmlDocument undated = Record(Action("MZ", "", old) + Action("MZ", Today, old));
+            DrugsSave.SaveOperation(dbi, undated, "Dr Li", "U7", false, false);
+            actions = undated.SelectNodes("//ACTION");
+            Assert.Equal("Z9|A1", Codes(actions[0]) + "|" + Codes(actions[1]));
+            undated = Record(Action("MZ", "", old));
+            DrugsSave.SaveOperation(dbi, undated, "Dr Li", "U7", false, false);
+            actions = undated.SelectNodes("//ACTION");
+            Assert.Equal("Z9|A1", Codes(actions[0]) + "|" + Codes(actions[1]));
         }
 
         [Fact]
@@ -252,6 +262,13 @@ namespace CommonData.Tests.Prescription
             XmlNodeList actions = doc.SelectNodes("//ACTION");
             Assert.Equal("A1", Codes(actions[0]));
             Assert.Equal("R8", Codes(actions[1]));
+
+            // An undated section, as a rebuild makes for a row without an execution time, is passed over.
+            doc = Record(Action("MZ", "", Item("", "qd", SubItem("A1", "Aspirin", "100", "mg")))
+                + Action("MZ", Today, Item(Today, "qd", SubItem("A1", "Aspirin", "100", "mg"))));
+            DrugsSave.DelOperation(dbi, doc, Drug(Entry("Code", "A1")));
+            actions = doc.SelectNodes("//ACTION");
+            Assert.Equal("A1|", Codes(actions[0]) + "|" + Codes(actions[1]));
         }
 
         [Fact]
