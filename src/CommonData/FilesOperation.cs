@@ -641,8 +641,17 @@ namespace CommonData
                 {
                     return "";
                 }
-                // Decoded in the ANSI code page that CreateFile and SaveFile write in.
-                return Encoding.Default.GetString(File.ReadAllBytes(path));
+                byte[] bytes = File.ReadAllBytes(path);
+                try
+                {
+                    // UTF-8, as SaveFile with a FileMode writes, when the bytes are valid UTF-8;
+                    return new UTF8Encoding(false, true).GetString(bytes);
+                }
+                catch (DecoderFallbackException)
+                {
+                    // otherwise the ANSI code page that CreateFile and SaveFile write in.
+                    return Encoding.Default.GetString(bytes);
+                }
             }
             catch (Exception)
             {
