@@ -99,8 +99,7 @@ namespace CommonData
             {
                 if (value[0].Equals('%'))
                 {
-                    string sqlTxt = value.Substring(1);
-                    warning = sqlTxt;
+                    warning = value.Substring(1);
                 }
             }
         }
@@ -117,16 +116,15 @@ namespace CommonData
             {
                 relativityProcess = value;
                 // The form is "%Lib.Func": "%Abc.Check" loads "Abc.dll" and sets
-                // updateCheckFunction to "Check". A '%' value with no '.' throws on sqlArr[1].
+                // updateCheckFunction to "Check". A '%' value with no '.' throws on plugIn[1].
                 if (relativityProcess[0].Equals('%'))
                 {
-                    string sqlTxt = relativityProcess.Substring(1);
-                    string[] sqlArr = sqlTxt.Split('.');
-                    string sqlFileName = sqlArr[0];
-                    updateCheckFunction = sqlArr[1];
+                    string[] plugIn = relativityProcess.Substring(1).Split('.');
+                    string libraryName = plugIn[0];
+                    updateCheckFunction = plugIn[1];
                     // All plug-in calls in this class (warning, save check, config, print, group
                     // ID, column actions) go through the one library loaded here.
-                    rtmLoad = new RunTimeLoad(sqlFileName + ".dll");
+                    rtmLoad = new RunTimeLoad(libraryName + ".dll");
                 }
             }
         }
@@ -142,8 +140,7 @@ namespace CommonData
                 // ignored.
                 if (value[0].Equals('%'))
                 {
-                    string sqlTxt = value.Substring(1);
-                    drugssavecheck = sqlTxt;
+                    drugssavecheck = value.Substring(1);
                 }
             }
         }
@@ -159,8 +156,7 @@ namespace CommonData
                 // ignored.
                 if (value[0].Equals('%'))
                 {
-                    string sqlTxt = value.Substring(1);
-                    drugsconfig = sqlTxt;
+                    drugsconfig = value.Substring(1);
                 }
             }
         }
@@ -497,7 +493,7 @@ namespace CommonData
                 lvi.SubItems.Add("");
             for (int i = 0; i < dil.Count; i++)
             {
-                DrugsInfo di = dil[i] as DrugsInfo;
+                DrugsInfo di = dil[i];
                 ColumnShowInfo csi = GetColumnShowInfo(di.bind);
                 if (csi != null){ 
                     // Only entries whose bind names a shown column fill a cell; the rest stay in
@@ -557,13 +553,12 @@ namespace CommonData
                 {
                     if (csi.action[0].Equals('%'))
                     {                       
-                            string sqlTxt = csi.action.Substring(1);
-                            DrugsInfo di = null;
-                            di = new DrugsInfo();
+                            string method = csi.action.Substring(1);
+                            DrugsInfo di = new DrugsInfo();
                             di.datamapping = csi.datamaping;
                             di.bind = csi.bind;
                             di.drugsInfoName = csi.key;
-                            di.drugsInfoValue = rtmLoad.RunMethod(sqlTxt, dil).ToString();
+                            di.drugsInfoValue = rtmLoad.RunMethod(method, dil).ToString();
                             di.xmlbind = csi.xmlbind;
                             di.dcaShow = csi.dcashow;
                             di.type = "Input";
@@ -580,13 +575,12 @@ namespace CommonData
                 {
                     if (cmi.action[0].Equals('%'))
                     {                       
-                            string sqlTxt = cmi.action.Substring(1);
-                            DrugsInfo di = null;
-                            di = new DrugsInfo();
+                            string method = cmi.action.Substring(1);
+                            DrugsInfo di = new DrugsInfo();
                             di.datamapping = cmi.datamaping;
                             di.bind = "none";
                             di.drugsInfoName = cmi.key;
-                            di.drugsInfoValue = rtmLoad.RunMethod(sqlTxt, null).ToString();
+                            di.drugsInfoValue = rtmLoad.RunMethod(method, null).ToString();
                             di.xmlbind = cmi.xmlbind;
                             di.type = "Input";
                             dil.Add(di, true);
@@ -597,8 +591,7 @@ namespace CommonData
                     {
                         if (type)
                         {
-                            DrugsInfo di = null;
-                            di = new DrugsInfo();
+                            DrugsInfo di = new DrugsInfo();
                             di.datamapping = cmi.datamaping;
                             di.bind = "none";
                             di.drugsInfoName = cmi.key;
@@ -609,8 +602,7 @@ namespace CommonData
                     }
                 if (!cmi.xmlbind.Equals("$@") && !type)
                 {
-                    DrugsInfo di = null;
-                    di = new DrugsInfo();
+                    DrugsInfo di = new DrugsInfo();
                     di.datamapping = cmi.datamaping;
                     di.bind = "none";
                     di.drugsInfoName = cmi.key;
@@ -671,8 +663,7 @@ namespace CommonData
                 else
                     if (!cdi.xmlbind.Equals("$@"))
                     {
-                        DrugsInfo di = null;
-                        di = new DrugsInfo();
+                        DrugsInfo di = new DrugsInfo();
                         di.datamapping = cdi.datamaping;
                         di.bind = cdi.bind;
                         di.drugsInfoName = cdi.key;

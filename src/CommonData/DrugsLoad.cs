@@ -58,9 +58,7 @@ namespace CommonData
 					if(cmi.action[0].Equals('%'))
 					{
 						string method=cmi.action.Substring(1);
-						DrugsInfo di=null;
-
-						di=new DrugsInfo();
+						DrugsInfo di=new DrugsInfo();
 						di.datamapping=cmi.datamaping;
 						di.bind="none";
 						di.drugsInfoName=cmi.key;

@@ -20,8 +20,7 @@ namespace CommonData
 			// History entries keep the attribute value untrimmed, unlike the main loader.
 			foreach(XmlAttribute node in itemNode.Attributes)
 			{
-				HistoryColumnInfo hci=null;
-				hci=hbi.FindByXmlA(node.Name);
+				HistoryColumnInfo hci=hbi.FindByXmlA(node.Name);
 				if(hci!=null)
 				{
 					hdi=new HistoryDrugsInfo();
@@ -50,8 +49,7 @@ namespace CommonData
 			HistoryDrugsInfo hdi=null;
 			foreach(XmlNode node in itemNode.ChildNodes)
 			{
-				HistoryColumnInfo hci=null;
-				hci=hbi.FindByXmlC(node.Name);
+				HistoryColumnInfo hci=hbi.FindByXmlC(node.Name);
 				if(hci!=null)
 				{
 					hdi=new HistoryDrugsInfo();
