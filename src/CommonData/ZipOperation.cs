@@ -55,21 +55,14 @@ namespace CommonData
 			// inside targetPath, the new zip is not among them.
 			string[] filenames = Directory.GetFiles( targetPath, "*.*", SearchOption.AllDirectories );
 			string[] directoryNames = Directory.GetDirectories( targetPath, "*", SearchOption.AllDirectories );
-			ZipOutputStream zos = null;
-			
 			//压缩文件为空时默认创建
-			zos = new ZipOutputStream(File.Create(zipFile));
+			ZipOutputStream zos = new ZipOutputStream(File.Create(zipFile));
 			try{
 				zos.SetLevel(9);   
 
-				//压缩文件目录  
-				string directoryName = null;
-				string fileName = null;
 				//首先压缩文件，再压缩目录
-				foreach (string file in filenames)   
+				foreach (string fileName in filenames)   
 				{   
-					fileName = file;
-
 					FileStream fs=File.OpenRead(fileName);   
 
 					// The whole file is read into memory in one buffer, so very large files cost
@@ -80,11 +73,11 @@ namespace CommonData
 					// Entry names are prefixed with the source folder's last segment; e.g.
 					// targetPath "c:\data" and file "c:\data\a\b.txt" give "data\a\b.txt".
 					string[] ar=targetPath.Split('\\');
-					string filename=ar[ar.Length-1];
+					string folderName=ar[ar.Length-1];
 					// Replace removes every occurrence of targetPath, not only the leading one.
 					string tempPath=fileName.Replace(targetPath,"");
 				
-					ZipEntry entry = new ZipEntry(filename+tempPath);//必须注意zip只能保存相对路径，所以拥有abc的名字
+					ZipEntry entry = new ZipEntry(folderName+tempPath);//必须注意zip只能保存相对路径，所以拥有abc的名字
 					entry.DateTime = DateTime.Now;   
 					entry.Size = fs.Length; 
 
@@ -94,10 +87,8 @@ namespace CommonData
 					zos.Write(buffer, 0, buffer.Length);     
 				}   
 
-				foreach (string directory in directoryNames)   
+				foreach (string directoryName in directoryNames)   
 				{   
-					directoryName = directory;
-
 					string [] files = Directory.GetFiles(directoryName, "*.*", SearchOption.AllDirectories);  
 
 					// Only folders with no files at any depth get an explicit entry; others are
@@ -105,12 +96,12 @@ namespace CommonData
 					if(files.Length==0)
 					{
 						string[] ar=targetPath.Split('\\');
-						string filename=ar[ar.Length-1];
+						string folderName=ar[ar.Length-1];
 						string tempPath=directoryName.Replace(targetPath,"");
 					
 						// CheckPath with true adds the trailing separator that marks the entry as
 						// a directory.
-						ZipEntry entry = new ZipEntry(Function.GetIns().CheckPath(filename+tempPath,true));//必须注意zip只能保存相对路径，所以拥有abc的名字
+						ZipEntry entry = new ZipEntry(Function.GetIns().CheckPath(folderName+tempPath,true));//必须注意zip只能保存相对路径，所以拥有abc的名字
 						entry.DateTime = DateTime.Now;  
 
 						zos.PutNextEntry(entry);   
@@ -178,15 +169,14 @@ namespace CommonData
 
 					if (!theEntry.IsDirectory) 
 					{   
-						// Despite its name this holds the entry's file name part.
-						string directoryName = Path.GetFileName(theEntry.Name);   
+						string fileName = Path.GetFileName(theEntry.Name);   
 						string pathToDirectory = Path.GetDirectoryName(theEntry.Name);   
 						// Each path is resolved against extractDirectory; an entry name that
 						// climbs out of it throws and the method returns false.
 						string directoryPathToCreate = ResolveEntryPath(extractDirectory, pathToDirectory);   
 
 						// the path here is wherever you want to write the file to   
-						string fullPathToTargetFile = ResolveEntryPath(extractDirectory, Path.Combine(pathToDirectory, directoryName));   
+						string fullPathToTargetFile = ResolveEntryPath(extractDirectory, Path.Combine(pathToDirectory, fileName));   
 						Directory.CreateDirectory(directoryPathToCreate);   
 
 						using (FileStream streamWriter = new FileStream(fullPathToTargetFile, FileMode.Create, FileAccess.Write, FileShare.Write))
