@@ -278,8 +278,7 @@ namespace CommonData
 		/// </summary>
 		public System.Collections.Hashtable GetHashValues(string key)
 		{
-			string key1 = key;
-			string[] mappingArray = key1.Split('|');
+			string[] mappingArray = key.Split('|');
 			System.Collections.Hashtable hash = new Hashtable();
 			foreach(string mi in mappingArray)
 			{

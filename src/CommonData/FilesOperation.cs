@@ -709,15 +709,12 @@ namespace CommonData
         {
             try
             {
-                string searchPath = path;
                 // Recurses into all subfolders; a path that is not a folder throws and returns
                 // false.
-                string[] paths = Directory.GetFiles(searchPath, "*.*",
+                string[] paths = Directory.GetFiles(path, "*.*",
                     SearchOption.AllDirectories);
-                string filepath = null;
-                foreach (string p in paths)
+                foreach (string filepath in paths)
                 {
-                    filepath = p;
                     File.SetAttributes(filepath, FileAttributes.Archive);
                 }
                 return true;

@@ -25,15 +25,15 @@ namespace CommonData
             try
             {
                 RegistryKey local = Registry.LocalMachine;
-                RegistryKey sottware = local.OpenSubKey("SOFTWARE", true);
-                RegistryKey easier = sottware.OpenSubKey("Easier", true);
+                RegistryKey software = local.OpenSubKey("SOFTWARE", true);
+                RegistryKey easier = software.OpenSubKey("Easier", true);
                 if (easier == null)
-                    easier = sottware.CreateSubKey("Easier");
+                    easier = software.CreateSubKey("Easier");
                 // Backslashes are stored as "|" and restored on read, so a value that really
                 // contains "|" comes back with a backslash in its place.
                 easier.SetValue(key, val.Replace("\\", "|"));
                 easier.Close();
-                sottware.Close();
+                software.Close();
             }
             catch (Exception ex)
             {
@@ -52,9 +52,9 @@ namespace CommonData
             {
                 RegistryKey local = Registry.LocalMachine;
                 // Opened for reading only, which needs no administrative rights.
-                RegistryKey sottware = local.OpenSubKey("SOFTWARE");
-                RegistryKey easier = sottware.OpenSubKey("Easier");
-                sottware.Close();
+                RegistryKey software = local.OpenSubKey("SOFTWARE");
+                RegistryKey easier = software.OpenSubKey("Easier");
+                software.Close();
                 if (easier == null) return "";
                 try
                 {
