@@ -38,13 +38,13 @@ namespace DMS.Common.CommonData.CommonCode
         /// </summary>
         protected ManufactureData(SerializationInfo info, StreamingContext context)
         {
-            string s = (string) info.GetValue("XmlSchema", typeof(string));
-            if (s != null)
+            string strSchema = (string) info.GetValue("XmlSchema", typeof(string));
+            if (strSchema != null)
             {
                 // Reads the schema into a plain DataSet first, so the typed table can copy its
                 // settings before the rows and columns are merged in.
                 DataSet dataSet = new DataSet();
-                dataSet.ReadXmlSchema(new XmlTextReader(new StringReader(s)));
+                dataSet.ReadXmlSchema(new XmlTextReader(new StringReader(strSchema)));
                 if (dataSet.Tables["CM_MANUFACTURE"] != null)
                 {
                     // A typed table is added only when the schema has CM_MANUFACTURE. Any other
@@ -95,10 +95,10 @@ namespace DMS.Common.CommonData.CommonCode
         /// </summary>
         protected override XmlSchema GetSchemaSerializable()
         {
-            MemoryStream w = new MemoryStream();
-            base.WriteXmlSchema(new XmlTextWriter(w, null));
-            w.Position = 0L;
-            return XmlSchema.Read(new XmlTextReader(w), null);
+            MemoryStream stream = new MemoryStream();
+            base.WriteXmlSchema(new XmlTextWriter(stream, null));
+            stream.Position = 0L;
+            return XmlSchema.Read(new XmlTextReader(stream), null);
         }
 
         /// <summary>

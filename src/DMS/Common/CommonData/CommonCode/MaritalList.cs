@@ -19,7 +19,6 @@ namespace DMS.Common.CommonData.CommonCode
         /// </summary>
         public int IndexOfMaritalCode(string maritalCode)
         {
-            int num = -1;
             for (int i = 0; i < base.Count; i++)
             {
                 if ((base[i] as Marital).MaritalCode == maritalCode)
@@ -27,7 +26,7 @@ namespace DMS.Common.CommonData.CommonCode
                     return i;
                 }
             }
-            return num;
+            return -1;
         }
 
         private void Initialize()

@@ -890,7 +890,7 @@ namespace DMS.Common.CommonData.EMBS
 			public RT_WORKTIMERow AddRT_WORKTIMERow(string REPAIRNO, DateTime BEGINTIME, int ITEMID, string BEGINIP, string PLACECODE, int REPAIRERID, string STATUS, DateTime ENDTIME, string ENDIP, decimal WORKTIME, string WORKSHOP, string DELETED, int INPUTPERSON, DateTime INPUTTIME, DateTime LASTSENDTIME, DateTime LASTRECEIVETIME, int LOCALVERSION, int REMOTEVERSION, string FEEDFLAG)
 			{
 				RT_WORKTIMERow row = (RT_WORKTIMERow)NewRow();
-				row.ItemArray = new object[19]
+				row.ItemArray = new object[]
 				{
 					REPAIRNO,
 					BEGINTIME,
@@ -1083,19 +1083,19 @@ namespace DMS.Common.CommonData.EMBS
 		public WorkTimeData()
 		{
 			InitClass();
-			CollectionChangeEventHandler e = SchemaChanged;
-			base.Tables.CollectionChanged += e;
-			base.Relations.CollectionChanged += e;
+			CollectionChangeEventHandler handler = SchemaChanged;
+			base.Tables.CollectionChanged += handler;
+			base.Relations.CollectionChanged += handler;
 		}
 
 		[DebuggerNonUserCode]
 		protected WorkTimeData(SerializationInfo info, StreamingContext context)
 		{
-			string text = (string)info.GetValue("XmlSchema", typeof(string));
-			if (text != null)
+			string strSchema = (string)info.GetValue("XmlSchema", typeof(string));
+			if (strSchema != null)
 			{
 				DataSet dataSet = new DataSet();
-				dataSet.ReadXmlSchema(new XmlTextReader(new StringReader(text)));
+				dataSet.ReadXmlSchema(new XmlTextReader(new StringReader(strSchema)));
 				if (dataSet.Tables["RT_WORKTIME"] != null)
 				{
 					base.Tables.Add(new RT_WORKTIMEDataTable(dataSet.Tables["RT_WORKTIME"]));
@@ -1114,9 +1114,9 @@ namespace DMS.Common.CommonData.EMBS
 				InitClass();
 			}
 			GetSerializationData(info, context);
-			CollectionChangeEventHandler e = SchemaChanged;
-			base.Tables.CollectionChanged += e;
-			base.Relations.CollectionChanged += e;
+			CollectionChangeEventHandler handler = SchemaChanged;
+			base.Tables.CollectionChanged += handler;
+			base.Relations.CollectionChanged += handler;
 		}
 
 		[DebuggerNonUserCode]

@@ -437,22 +437,22 @@ namespace DMS.Common.CommonData.Repair
                 // The array is assigned by position to ItemArray, so each slot must match the
                 // column order in InitClass. Adding, removing or reordering a column there without
                 // changing this method shifts every later value into the wrong column.
-                object[] objArray1 = new object[11];
-                objArray1[0] = REPAIRNO;
-                objArray1[1] = WISHID;
-                objArray1[2] = WISH;
-                objArray1[3] = DELETED;
-                objArray1[4] = INPUTPERSON;
-                objArray1[5] = INPUTTIME;
-                objArray1[6] = LASTSENDTIME;
-                objArray1[7] = LASTRECEIVETIME;
-                objArray1[8] = LOCALVERSION;
-                objArray1[9] = REMOTEVERSION;
-                objArray1[10] = FEEDFLAG;
+                object[] columnValuesArray = new object[11];
+                columnValuesArray[0] = REPAIRNO;
+                columnValuesArray[1] = WISHID;
+                columnValuesArray[2] = WISH;
+                columnValuesArray[3] = DELETED;
+                columnValuesArray[4] = INPUTPERSON;
+                columnValuesArray[5] = INPUTTIME;
+                columnValuesArray[6] = LASTSENDTIME;
+                columnValuesArray[7] = LASTRECEIVETIME;
+                columnValuesArray[8] = LOCALVERSION;
+                columnValuesArray[9] = REMOTEVERSION;
+                columnValuesArray[10] = FEEDFLAG;
                 // Setting ItemArray converts each value to its column type and throws if one
                 // cannot be converted. The row is added to the table only after all values are
                 // set, so a failure leaves the table unchanged.
-                row.ItemArray = objArray1;
+                row.ItemArray = columnValuesArray;
                 // Rows.Add applies the primary key, so a repeated REPAIRNO and WISHID pair throws
                 // here and the new row is not kept.
                 base.Rows.Add(row);

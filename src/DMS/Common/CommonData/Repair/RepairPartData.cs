@@ -29,9 +29,9 @@ namespace DMS.Common.CommonData.Repair
         public RepairPartData()
         {
             this.InitClass();
-            CollectionChangeEventHandler e = new CollectionChangeEventHandler(this.SchemaChanged);
-            base.Tables.CollectionChanged += e;
-            base.Relations.CollectionChanged += e;
+            CollectionChangeEventHandler handler = new CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += handler;
+            base.Relations.CollectionChanged += handler;
         }
 
         /// <summary>
